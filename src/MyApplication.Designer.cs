@@ -38,7 +38,7 @@ namespace fuel_manager.My
         [DebuggerStepThrough]
         protected override void OnCreateMainForm()
         {
-            this.MainForm = (System.Windows.Forms.Form)MyProject.Forms.fuel_manage;
+            this.MainForm = MyProject.Forms.fuel_manage;
         }
     }
 }
